@@ -1,0 +1,14 @@
+using UnityEngine;
+
+public class Choix_Mission_40 : MonoBehaviour {
+	
+	// Update is called once per frame
+	void Update () {
+		if (InroductionScript.EcranAffiche == 40) {
+			transform.position=new Vector3(-6.66f,5.25f,0.00f);
+		}
+		else{
+			transform.position=new Vector3(-6.66f,3000f,0.00f);
+		}
+	}
+}

@@ -1,0 +1,8 @@
+using UnityEngine;
+
+public class CubeCalibrateFlightScript : MonoBehaviour {
+	
+	void OnMouseUp(){
+		InroductionScript.EcranAffiche = 10;
+	}
+}

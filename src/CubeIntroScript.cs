@@ -1,0 +1,8 @@
+using UnityEngine;
+
+public class CubeIntroScript : MonoBehaviour {
+
+	void OnMouseUp(){
+		InroductionScript.EcranAffiche = 2;
+	}
+}

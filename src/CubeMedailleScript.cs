@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public class CubeMedailleScript : MonoBehaviour {
+	
+    void OnMouseUp()
+    {
+		InroductionScript.EcranAffiche = 90;
+	}
+}

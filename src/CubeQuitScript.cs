@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public class CubeQuitScript : MonoBehaviour {
+
+	void OnMouseUp(){
+
+		InroductionScript.EcranAffiche = 13;
+	}
+}

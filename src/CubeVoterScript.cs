@@ -1,0 +1,11 @@
+using UnityEngine;
+
+public class CubeVoterScript : MonoBehaviour {
+
+	void Update () {
+	
+	}
+
+	void OnMouseUp(){
+	}
+}

@@ -1,0 +1,23 @@
+using UnityEngine;
+
+public class FondScript : MonoBehaviour {
+
+	// Use this for initialization
+	void Start () {
+
+	}
+	
+	// Update is called once per frame
+	void Update () {
+		if (InroductionScript.EcranAffiche != 1) {
+			transform.position = new Vector3 (-6.66f, 4.9f, 0.00f);
+		}
+		else{
+			transform.position = new Vector3 (-6.66f, 2000f, 0.00f);
+		}
+	}
+	
+	void MiseAJourTextes () {
+
+	}
+}

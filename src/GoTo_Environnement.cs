@@ -1,0 +1,10 @@
+using UnityEngine;
+
+public class GoTo_Environnement : MonoBehaviour {
+
+    void OnMouseUp()
+    {
+        InroductionScript.EcranAffiche = 4;
+    }
+
+  }

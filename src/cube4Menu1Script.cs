@@ -1,0 +1,10 @@
+using UnityEngine;
+
+public class cube4Menu1Script : MonoBehaviour
+{	
+	
+	private void OnMouseUp ()
+	{
+		InroductionScript.EcranAffiche=4;
+	}
+}

@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public class cubeGoTo7Script : MonoBehaviour
+{	
+	private void OnMouseUp ()
+	{
+			InroductionScript.EcranAffiche=7;
+	}
+}

@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public class cubeOuiExitScript : MonoBehaviour
+{	
+	private void OnMouseUp()
+	{
+		Application.Quit();
+	}
+}
