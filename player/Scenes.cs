@@ -1,0 +1,143 @@
+// The scenes: Unity's scene files are not here, so the player creates the objects that the
+// scripts look up, puts each script on its object and fills every public field that the scene
+// would have set with a blank placeholder (a prefab placeholder carries the scripts its callers expect).
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using UnityEngine;
+
+namespace Player
+{
+    public static class Scenes
+    {
+        public static readonly string[] Ocean = { "OceanOlivier", "OceanCoucheSoleil", "OceanNuit", "OceanNuageux", "OceanOrageux" };
+
+        static readonly Type[] MenuScripts =
+        {
+            typeof(InroductionScript), typeof(CubeIntroScript), typeof(Cube1Menu1Script), typeof(Cube2Menu1Script),
+            typeof(cube1Script), typeof(cube2Script), typeof(Cube3Script), typeof(Cube4Script), typeof(Cube5Script),
+            typeof(cube3Menu1Script), typeof(cube4Menu1Script), typeof(cube5Menu1Script), typeof(cube6Script),
+            typeof(cube8Script), typeof(Cube9Script), typeof(CubeQuitScript), typeof(cubeOuiExitScript),
+            typeof(cubeGoTo5Script), typeof(cubeGoTo6Script), typeof(cubeGoTo7Script), typeof(cubeAboutReturnScript),
+            typeof(Choix_Mission_30), typeof(Choix_Mission_40), typeof(Choix_Mission_50), typeof(Choix_Mission_60), typeof(Choix_Mission_70),
+            typeof(GoTo_Environnement), typeof(GoTo_Environnement_1), typeof(GoTo_Environnement_2), typeof(GoTo_Environnement_3),
+            typeof(GoTo_Environnement_4), typeof(GoTo_Environnement_5),
+            typeof(Envie1Script), typeof(Envie2Script), typeof(Envie3Script), typeof(Envie4Script), typeof(Envie5Script),
+            typeof(CubeCalibrationUpdateScript), typeof(CubeCalibrateFlightScript), typeof(CubeGouvernailScript), typeof(CubePalonnierScript),
+            typeof(CalibValeurScript), typeof(goLoadingScript), typeof(GoSceneLoaderRotationScript),
+            typeof(Tloading_mission), typeof(Tloading_description1), typeof(Tloading_description2), typeof(Tloading_environnement),
+            typeof(GoAboutScript), typeof(GoCalibration), typeof(GoChoixBaseScript), typeof(GoChoixMissionScript),
+            typeof(GoConfirmationExitScript), typeof(GoConfirmationResetMedalsScript), typeof(GoEnvoronnementScript), typeof(GoOptionsScript),
+            typeof(GoTutorial5Script), typeof(GoTutorial6Script), typeof(GoTutorial7Script), typeof(GoTirEtoilePlaneScript),
+            typeof(FondScript), typeof(FullVersionScript), typeof(cube_achatScript), typeof(ResetAchatScript),
+            typeof(TextDebugScript), typeof(TextInfoScript), typeof(TextProduitScript),
+            typeof(CubeOptionMusicScript), typeof(CubeOptionBoutonFire), typeof(CheckMusicPlanScript), typeof(CheckBoutonPlanScript),
+            typeof(cockpitFireFlareGrandsScript), typeof(cockpitFireFlarePetitsScript),
+            typeof(CubeMedailleScript), typeof(MedailleResetScript), typeof(MedailleVueScript),
+            typeof(DebriefScript), typeof(DebriefingScript), typeof(CubeDebriefScript), typeof(CubeVoterScript),
+            typeof(TraductionTexteMenu), typeof(Quit_Script),
+        };
+
+        static readonly string[] MenuTexts =
+        (
+            "Tabout Taccept Talpha Tatterrissage Tauminimum Tback1 Tback10 Tback11 Tback2 Tback3 Tback4 Tback5 Tback6 Tback7 Tback8 Tback9 " +
+            "Tboutonfireflare Tbravo Tcharlie Tcloudy Tconfirmationexit Tconfirmationresetmedals Tdelta Tdescente Tdeveloper Techo Tetalonnage " +
+            "Texit Texit2 Text_Mission_Practice_1 Text_Mission_Practice_2 Text_Mission_Practice_3 Text_Mission_Practice_4 Text_Mission_Practice_5 " +
+            "Tfire Tfoxtrot Tfullversion Tgolf Thotel Tilsindicateur Tindia Tintro Tjuliet Tkilo Tleurre Tlima Tloading Tmedaillereset Tmike " +
+            "Tmissionairair Tmissionairetsol Tmissionairetsol2 Tmissionairsol Tmusic Tmusiconoff Tnext1 Tnext2 Tnight Tnon Tnon2 Tnovember " +
+            "Toptions Toscar Toui Toui2 Tpapa Tpiste Tportee3000 Tportee4000 Tpractice Tpuissancemoteur1 Tpuissancemoteur2 Tquebec Tquicktutorial " +
+            "Tradar Trate Trecommencer Treset Tromeo Tselecteur Tsierra Tsortie Tstationils Tstorm Tsunny Tsunset Ttango Ttirdemissile " +
+            "DebriefResultatMission DebriefCommentaire1 DebriefCommentaire2 BouleHorizonArtificielle HorizonAcc"
+        ).Split(' ');
+
+        static readonly int[] Missions = { 31, 32, 33, 34, 35, 41, 42, 43, 44, 45, 51, 52, 53, 54, 55, 61, 62, 63, 64, 65, 71, 72, 73, 74, 75 };
+
+        /// <summary>The scripts that a prefab placeholder carries, by the name of the field that holds it.</summary>
+        static readonly Dictionary<string, Type[]> PrefabScripts = new Dictionary<string, Type[]>
+        {
+            ["Sound_Button"] = new[] { typeof(SoundButtonDestroy) },
+            ["MyGoIAP"] = new[] { typeof(sdkbox.IAP), typeof(PurchaseHandler) },
+        };
+
+        static Dictionary<string, GameObject> prefabs;
+
+        public static bool Build(string scene)
+        {
+            prefabs = new Dictionary<string, GameObject>();
+            if (scene == "MenuGeneral") Menu();
+            else if (scene == "starwars") Starwars();
+            else return false;
+            return true;
+        }
+
+        static void Menu()
+        {
+            Camera("Main Camera", typeof(MainCameraMenuScript));
+            foreach (string text in MenuTexts) Obj(text);
+            foreach (Type script in MenuScripts) Obj(NameOf(script), script);
+            Obj("Cube7", typeof(cube7Script), typeof(SoundButtonClick));
+            foreach (int m in Missions) Obj("Medaille" + m, typeof(MedailleScript));
+            for (int i = 1; i <= 5; i++) Obj("MedailleX" + i, typeof(MedailleEnironnementScript));
+            for (int i = 3; i <= 5; i++) Obj("VerrouPlan" + i, typeof(VerrouPlanScript));
+        }
+
+        static void Starwars()
+        {
+            Camera("Main Camera");
+            Obj("Cube", typeof(mouseEvenements));
+            Obj("Cube001", typeof(Cube001Script));
+        }
+
+        /// <summary>cube1Script gives Cube1, CubeIntroScript CubeIntro, GoTo_Environnement_1 itself.</summary>
+        public static string NameOf(Type script)
+        {
+            string n = script.Name.EndsWith("Script") ? script.Name.Substring(0, script.Name.Length - 6) : script.Name;
+            return char.ToUpperInvariant(n[0]) + n.Substring(1);
+        }
+
+        static GameObject Camera(string name, params Type[] scripts)
+        {
+            GameObject g = Obj(name, scripts);
+            g.tag = "MainCamera";
+            g.AddComponent<UnityEngine.Camera>();
+            return g;
+        }
+
+        public static GameObject Obj(string name, params Type[] scripts)
+        {
+            var g = new GameObject(name);
+            g.AddComponent<Renderer>();
+            g.AddComponent<TextMesh>();
+            foreach (Type s in scripts) g.AddComponent(s);
+            Fill(g);
+            return g;
+        }
+
+        static void Fill(GameObject g)
+        {
+            foreach (var c in g.GetComponents<MonoBehaviour>())
+                foreach (FieldInfo f in c.GetType().GetFields(BindingFlags.Instance | BindingFlags.Public))
+                    if (f.GetValue(c) == null) f.SetValue(c, Placeholder(f.Name, f.FieldType));
+        }
+
+        static object Placeholder(string name, Type type)
+        {
+            if (type == typeof(Material)) return new Material { name = name };
+            if (type == typeof(Texture)) return new Texture { name = name };
+            if (!prefabs.TryGetValue(name, out GameObject p))
+            {
+                p = new GameObject(name);
+                if (type == typeof(AudioSource)) p.AddComponent<AudioSource>();
+                if (PrefabScripts.TryGetValue(name, out Type[] scripts))
+                    foreach (Type s in scripts) p.AddComponent(s);
+                prefabs[name] = p;
+                Fill(p);
+                Engine.MakeAsset(p);
+            }
+            if (type == typeof(GameObject)) return p;
+            if (type == typeof(Transform)) return p.transform;
+            return p.GetComponent(type);
+        }
+    }
+}

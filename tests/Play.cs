@@ -1,0 +1,44 @@
+// Starts each test as a new run of the player: fresh statics, fresh PlayerPrefs, a fresh scene.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using Player;
+using UnityEngine;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+public static class Play
+{
+    /// <summary>The game's statics as a new process has them, put back before each test.</summary>
+    static readonly List<(FieldInfo field, object value)> initial = typeof(Script_VelraTro).Assembly.GetTypes()
+        .SelectMany(t => t.GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+        .Where(f => !f.IsInitOnly && !f.IsLiteral && !f.FieldType.ContainsGenericParameters)
+        .Select(f => (f, Copy(f.GetValue(null)))).ToList();
+
+    static object Copy(object v) => v is Array a ? a.Clone() : v;
+
+    public static void Fresh(string scene = "MenuGeneral", string lang = "en_US.UTF-8", bool keepPrefs = false)
+    {
+        Environment.SetEnvironmentVariable("LANG", lang);
+        foreach (var (field, value) in initial) field.SetValue(null, Copy(value));
+        sdkbox.IAP.Paid = false;
+        Engine.QuitRequested = false;
+        if (!keepPrefs) PlayerPrefs.FilePath = Path.Combine(Path.GetTempPath(), "prefs-" + Guid.NewGuid() + ".txt");
+        PlayerPrefs.Reload();
+        Game.Load(scene);
+    }
+
+    /// <summary>A later run on the same PlayerPrefs file: what was saved is read back.</summary>
+    public static void NextRun(string scene = "MenuGeneral") => Fresh(scene, Environment.GetEnvironmentVariable("LANG"), true);
+
+    public static void Steps(params string[] steps)
+    {
+        foreach (string s in steps) Assert.True(Game.Step(s), s);
+    }
+
+    public static GameObject Obj(string name) => GameObject.Find(name);
+    public static string Text(string name) => GameObject.Find(name).GetComponent<TextMesh>().text;
+}
