@@ -15,7 +15,8 @@ public class PurchaseHandler : MonoBehaviour {
 		IapOnProductRequestSuccess = true;
 		TextProduitScript.TexteProduit = string.Empty;
 		foreach (sdkbox.Product p in products) {
-			TextProduitScript.TexteProduit += p.name + " ";
+			if (TextProduitScript.TexteProduit != string.Empty) TextProduitScript.TexteProduit += " ";
+			TextProduitScript.TexteProduit += p.name;
 		}
 	}
 
