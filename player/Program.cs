@@ -9,6 +9,8 @@ namespace Player
     public static class Game
     {
         public static string Scene;
+        /// <summary>The device held level: the tilt at which uncalibrated pitch stays still.</summary>
+        public static readonly Vector3 Neutral = new Vector3(0, 0, -2.5f / 3);
         static int nextTouch;
 
         public static int Main(string[] args)
@@ -17,7 +19,7 @@ namespace Player
             CultureInfo.CurrentCulture = CultureInfo.InvariantCulture;
             int first = 0;
             if (args.Length > 0 && !args[0].Contains(':') && args[0] != "show") first = 1;
-            Load(first == 1 ? args[0] : "MenuGeneral");
+            Boot(first == 1 ? args[0] : "MenuGeneral");
             foreach (string step in args.Skip(first))
             {
                 if (Engine.QuitRequested) break;
@@ -27,6 +29,17 @@ namespace Player
             Show();
             PlayerPrefs.Save();
             return 0;
+        }
+
+        /// <summary>The game boots in the menu, whose first frame fills the translated texts that the
+        /// flight's radio reads; a flight scene named on the command line opens after that frame.</summary>
+        public static void Boot(string scene)
+        {
+            Input.acceleration = Neutral;
+            Load("MenuGeneral");
+            if (scene == "MenuGeneral") return;
+            Engine.Frame();
+            Load(scene);
         }
 
         /// <summary>Opens a scene: the old scene's objects are gone, statics stay.</summary>
@@ -64,7 +77,7 @@ namespace Player
                     float[] v = p[1].Split(',').Select(s => float.Parse(s, CultureInfo.InvariantCulture)).ToArray();
                     Input.acceleration = new Vector3(v[0], v[1], v[2]);
                     return true;
-                case "contact": Engine.Contact(Find("Script_VelraTro"), p[1]); Frame(); return true;
+                case "contact": Engine.Contact(UnityEngine.Object.FindObjectOfType<Script_VelraTro>().gameObject, p[1]); Frame(); return true;
                 case "mission": Script_VelraTro.mission = int.Parse(p[1]); return true;
                 case "weather": Script_VelraTro.environnement = int.Parse(p[1]); return true;
                 case "show": Show(); return true;

@@ -58,6 +58,42 @@ namespace Player
         {
             ["Sound_Button"] = new[] { typeof(SoundButtonDestroy) },
             ["MyGoIAP"] = new[] { typeof(sdkbox.IAP), typeof(PurchaseHandler) },
+            ["weapon_cerveau"] = new[] { typeof(Weapon_Cerveau_Script) },
+            ["explosion"] = new[] { typeof(Explosion_AvionEnnemi_Script) },
+            ["explosion2"] = new[] { typeof(Explosion1VelratroScript) },
+            ["Montagne_ILES1"] = new[] { typeof(GroundTestIle7) },
+        };
+
+        /// <summary>The named children of a prefab placeholder (waypoints that the scripts look up);
+        /// a child named after a script carries it.</summary>
+        static readonly Dictionary<string, string[]> PrefabChildren = new Dictionary<string, string[]>
+        {
+            ["AmeriqueNord_BMP_ARA"] = new[] { "versARA1", "versARA2", "versARA3", "GroundTestAmeriqueNord" },
+            ["AmeriqueNord_BMP_DES"] = new[] { "versDES1", "versDES2", "versDES3", "GroundTestAmeriqueNord" },
+            ["AmeriqueNord_BMP_MON"] = new[] { "versMON1", "versMON2", "versMON3", "GroundTestAmeriqueNord" },
+            ["AmeriqueNord_BMP_SYR"] = new[] { "versSYR1", "versSYR2", "versSYR3", "GroundTestAmeriqueNord" },
+            ["Montagne_ILES1"] = new[] { "GoILES1Point1", "GoILES1Point2", "GoILES1Point3", "bloc_Ile7_Montagne_6" },
+        };
+
+        /// <summary>The flight instruments and buttons: one object each, named after its script, in the cockpit.</summary>
+        static readonly Type[] CockpitScripts =
+        {
+            typeof(AltimetreScript), typeof(CompteurVitesseScript), typeof(BoussoleScript), typeof(BoussoleCylinderScript),
+            typeof(HorizonArtificielleScript), typeof(CollimateurGraduationScript), typeof(CollimateurCapGraduationScript),
+            typeof(CollimateurHoriz), typeof(Collimateur_LocalPosition), typeof(CollimateurScript),
+            typeof(BaseTextScript), typeof(BaseTextDistScript), typeof(EcranRadarScript),
+            typeof(EnginePlus), typeof(EnginePlus2), typeof(EngineMoins), typeof(EngineMoins2),
+            typeof(SphereGaucheControle), typeof(SphereDroiteControle), typeof(TriangleScript),
+            typeof(GoChildChildTriangleScript), typeof(GoChildCollimTriangleScript), typeof(CubeNoirScript), typeof(CubeNoirAffichage),
+            typeof(ContactRadioScript), typeof(GroundTest),
+        };
+
+        static readonly string[] CockpitObjects =
+        {
+            "GoAltimetrePetiteAiguille", "GoAltimetreGrandeAiguille", "GoComptVitesseAiguille", "EngineGauche", "AvionFireQuad",
+            "TrainAtterrissageVoyants", "Nb_Missile_Text", "GoChildCollimPos", "GoChildCollimSpot", "GoChidChildSpot",
+            "GoChildChildTriangle", "CubeSpotGauche", "CubeSpotDroite", "CubeSpotDessus", "CubeSpotDessous", "Triangle",
+            "BouleHorizonArtificielle", "GoExplosionOrigine2",
         };
 
         static Dictionary<string, GameObject> prefabs;
@@ -67,6 +103,7 @@ namespace Player
             prefabs = new Dictionary<string, GameObject>();
             if (scene == "MenuGeneral") Menu();
             else if (scene == "starwars") Starwars();
+            else if (Ocean.Contains(scene)) Flight();
             else return false;
             return true;
         }
@@ -87,6 +124,59 @@ namespace Player
             Camera("Main Camera");
             Obj("Cube", typeof(mouseEvenements));
             Obj("Cube001", typeof(Cube001Script));
+        }
+
+        /// <summary>The flight scene, the same in the five weathers. Plain coordinates: the four bases
+        /// at (+-5000, 27.5, +-5000) with their runway start (at height 90, above the map's ground boxes)
+        /// and ILS points, the carrier at (12500, 6.5, 2500).</summary>
+        static void Flight()
+        {
+            Obj("Base1", typeof(Base1));
+            Obj("GoMonSoleil");
+            Obj("Nuages");
+            GameObject plane = Obj("VelraTro", typeof(Script_VelraTro));
+            plane.AddComponent<Rigidbody>();
+            Child(plane, "velratro_miroir_texture2", Vector3.zero, typeof(velratro));
+            GameObject cockpit = Child(plane, "GOCockpit", Vector3.zero);
+            GameObject camera = Camera("Main Camera", typeof(TraceRadar_surcamera), typeof(ToucherEcranScript));
+            camera.transform.parent = cockpit.transform;
+            GameObject pitch = Child(camera, "CollimateurVerti", Vector3.zero);
+            pitch.AddComponent<UnityEngine.UI.Text>();
+            pitch.AddComponent<CollimateurVerti>();
+            foreach (string name in CockpitObjects) Child(camera, name, Vector3.zero);
+            foreach (Type script in CockpitScripts) Child(camera, NameOf(script), Vector3.zero, script);
+            GameObject radio = Child(camera, "GoContactRadio", new Vector3(0, 5, 4));
+            Child(radio, "TexteRadio", Vector3.zero, typeof(RadioTexteScript));
+
+            float[,] bases = { { -5000, 5000 }, { 5000, 5000 }, { -5000, -5000 }, { 5000, -5000 } };
+            for (int i = 1; i <= 4; i++)
+            {
+                GameObject b = Obj("GOBaseNo" + i, typeof(BaseNo1Script));
+                b.transform.position = new Vector3(bases[i - 1, 0], 27.5f, bases[i - 1, 1]);
+                Child(b, "GODecolPiste" + i, new Vector3(0, 62.5f, -1000));
+                Child(b, "GOPoint1AtterPiste" + i, new Vector3(0, 300, -4000));
+                Child(b, "GOPoint2AtterPiste" + i, new Vector3(0, 10, -1000));
+                Child(b, "GOPointVorPiste" + i, new Vector3(0, 10, 0));
+                GameObject tower = Child(b, "TourControl" + i, new Vector3(300, 0, 0));
+                Child(tower, "GroundTestTourControl" + i, Vector3.zero, typeof(GroundTestTourControl));
+                GameObject end = Child(b, "BoutDePiste" + i, new Vector3(600, 0, 0));
+                Child(end, "GroundTestBoutDePiste" + i, Vector3.zero, typeof(GroundTestBoutDePiste));
+            }
+            GameObject carrier = Obj("GOEssex1", typeof(Essex1Script), typeof(CablesEssex1), typeof(EclairageEssex1Script));
+            carrier.transform.position = new Vector3(12500, 6.5f, 2500);
+            Child(carrier, "GOPositionDecol1", new Vector3(0, 20, 100));
+            Child(carrier, "GOpoint1Apontage", new Vector3(0, 300, -4000));
+            Child(carrier, "GOpoint2Apontage", new Vector3(0, 20, -100));
+            Child(carrier, "GOpointVorPorteAvion", new Vector3(0, 20, 0));
+            Obj("Afrique", typeof(GroundTestAfrique)).transform.position = new Vector3(0, 0, -200000);
+        }
+
+        static GameObject Child(GameObject parent, string name, Vector3 localPosition, params Type[] scripts)
+        {
+            GameObject g = Obj(name, scripts);
+            g.transform.parent = parent.transform;
+            g.transform.localPosition = localPosition;
+            return g;
         }
 
         /// <summary>cube1Script gives Cube1, CubeIntroScript CubeIntro, GoTo_Environnement_1 itself.</summary>
@@ -131,6 +221,13 @@ namespace Player
                 if (type == typeof(AudioSource)) p.AddComponent<AudioSource>();
                 if (PrefabScripts.TryGetValue(name, out Type[] scripts))
                     foreach (Type s in scripts) p.AddComponent(s);
+                if (name.StartsWith("Sound_Radio")) p.AddComponent<GoRadioScript>();
+                if (PrefabChildren.TryGetValue(name, out string[] children))
+                    foreach (string child in children)
+                    {
+                        Type script = typeof(Base1).Assembly.GetType(child);
+                        Child(p, child, Vector3.zero, script == null ? new Type[0] : new[] { script });
+                    }
                 prefabs[name] = p;
                 Fill(p);
                 Engine.MakeAsset(p);

@@ -89,6 +89,11 @@ void OnTouchUp()
 		}
 	
 	  }
+	 
+	 if (Script_VelraTro.PhaseVol == 8 && Script_VelraTro.EnginePower == 100)
+	  {
+		Script_VelraTro.CatapulteGO = true;
+	  }
 	
 	
 	

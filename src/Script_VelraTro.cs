@@ -1379,6 +1379,20 @@ public class Script_VelraTro : MonoBehaviour
                     }
                 }
 
+                // The mission 31 chain waits for a right turn, then a left one: the right sphere
+                // or a tilt to the right turns right, the left sphere or a tilt to the left left.
+                if (PhaseVol == 2)
+                {
+                    if ((MouvementControl == 1 && AccelerationX < 0.0f) || (MouvementControl == 2 && Input.acceleration.x > 0.0f))
+                    {
+                        VirageaDroite31 = true;
+                    }
+                    if ((MouvementControl == 1 && AccelerationX > 0.0f) || (MouvementControl == 2 && Input.acceleration.x < 0.0f))
+                    {
+                        VirageaGauche31 = true;
+                    }
+                }
+
                 // Ground steering in touch mode, on the takeoff run or landing roll: the spheres
                 // yaw the plane by 0.2 degrees per frame once it moves faster than 1.
                 if (PhaseVol == 1 || PhaseVol == 4)
@@ -2879,7 +2893,7 @@ public class Script_VelraTro : MonoBehaviour
                 Affiche_Contact_Radio(100);
             }
             // While message 100 is current, the right-turn flag is cleared every frame. A turn
-            // counts only once 101 is current, since this class only clears the flag.
+            // counts only once 101 is current.
             if (NoContactRadio == 100)
             {
                 VirageaDroite31 = false;
@@ -3373,7 +3387,7 @@ public class Script_VelraTro : MonoBehaviour
     public static bool Level2 = false;
 
     /// <summary>
-    /// Turn flags read by the mission 31 chain. This class only clears them.
+    /// Turn flags read by the mission 31 chain, set by the steering in flight.
     /// </summary>
     public static bool VirageaDroite31 = false;
     public static bool VirageaGauche31 = false;

@@ -28,7 +28,14 @@ public static class Play
         Engine.QuitRequested = false;
         if (!keepPrefs) PlayerPrefs.FilePath = Path.Combine(Path.GetTempPath(), "prefs-" + Guid.NewGuid() + ".txt");
         PlayerPrefs.Reload();
-        Game.Load(scene);
+        Game.Boot(scene);
+    }
+
+    /// <summary>A flight scene started on the command line with mission:N.</summary>
+    public static void Fly(int mission, string scene = "OceanOlivier")
+    {
+        Fresh(scene);
+        Script_VelraTro.mission = mission;
     }
 
     /// <summary>A later run on the same PlayerPrefs file: what was saved is read back.</summary>

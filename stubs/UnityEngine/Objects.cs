@@ -66,6 +66,7 @@ namespace UnityEngine
         }
 
         public void SendMessage(string methodName) => SendMessage(methodName, null);
+        public void SendMessage(string methodName, SendMessageOptions options) => SendMessage(methodName, null);
         public void SendMessage(string methodName, object value)
         {
             foreach (var c in components.ToArray())
@@ -97,6 +98,7 @@ namespace UnityEngine
     }
 
     public enum Space { World, Self }
+    public enum SendMessageOptions { RequireReceiver, DontRequireReceiver }
 
     public class Transform : Component
     {
