@@ -176,4 +176,33 @@ public class FlightTests
         Assert.NotEqual("Turn right !", RadioTexteScript.MonAffichageRadio.text);
         Assert.NotEqual("", RadioTexteScript.MonAffichageRadio.text);
     }
+
+    [Fact]
+    public void SuccessfulLandingSavesTheMedalShownInALaterRun()
+    {
+        Fly(32);
+        Steps(Level, "touch:EngineMoins:30", "frames:2500", "contact:piste", "frames:402");
+        Assert.Equal(2, Script_VelraTro.StatutMission);
+        Assert.Equal("Mission accomplished !", Text("DebriefResultatMission"));
+        Assert.Equal(1, PlayerPrefs.GetInt("L32"));
+        Assert.Equal(1, PlayerPrefs.GetInt("L321"));
+
+        NextRun();
+        Steps("click:CubeIntro", "click:Cube1", "click:GoTo_Environnement_2", "frames:1");
+        Assert.Equal(-10f, Obj("Medaille32").transform.localPosition.z);
+        Assert.Equal(-10f, Obj("MedailleX1").transform.localPosition.z);
+    }
+
+    [Fact]
+    public void FarFlightShiftsTheWorldAndSwapsTerrainTiles()
+    {
+        Fly(33);
+        Steps("frames:2000");
+        Assert.InRange(Obj("VelraTro").transform.position.z, -1000f, 1000f);
+        Assert.True(Obj("Go_Map_Carre_Bases").transform.position.z < -10000f);
+        Assert.NotNull(Obj("Go_Montagne_ARA4"));
+        Steps("frames:2000");
+        Assert.NotNull(Obj("Go_Montagne_ARA1"));
+        Assert.Null(Obj("Go_Montagne_ARA4"));
+    }
 }
