@@ -205,4 +205,21 @@ public class FlightTests
         Assert.NotNull(Obj("Go_Montagne_ARA1"));
         Assert.Null(Obj("Go_Montagne_ARA4"));
     }
+
+    static bool IlsBars() => GL.lines.Exists(l => l.color.r == 1 && l.color.g == 0 && System.Math.Abs(l.vertex.x - 0.44f) < 1e-4f);
+
+    [Fact]
+    public void IlsBarsShowNearTheBaseAtSpeed100AndPower10()
+    {
+        Fly(32);
+        Steps(Level, "touch:EngineMoins:30", "frames:100");
+        Assert.False(IlsBars());
+        Steps("frames:500");
+        Assert.Equal(100f, Script_VelraTro.speed);
+        Assert.True(Base1.DistanceVelratroBase1 < 1300);
+        Assert.True(IlsBars());
+        Steps("frames:1900");
+        Assert.True(Base1.DistanceVelratroBase1 > 1300);
+        Assert.False(IlsBars());
+    }
 }
