@@ -162,8 +162,10 @@ namespace Player
                 GameObject end = Child(b, "BoutDePiste" + i, new Vector3(600, 0, 0));
                 Child(end, "GroundTestBoutDePiste" + i, Vector3.zero, typeof(GroundTestBoutDePiste));
             }
-            GameObject carrier = Obj("GOEssex1", typeof(Essex1Script), typeof(CablesEssex1), typeof(EclairageEssex1Script));
+            GameObject carrier = Obj("GOEssex1", typeof(Essex1Script));
             carrier.transform.position = new Vector3(12500, 6.5f, 2500);
+            Child(carrier, "CablesEssex1", new Vector3(0, 14, -100), typeof(CablesEssex1));
+            Child(carrier, "EclairageEssex1", new Vector3(0, 20, 0), typeof(EclairageEssex1Script));
             Child(carrier, "GOPositionDecol1", new Vector3(0, 20, 100));
             Child(carrier, "GOpoint1Apontage", new Vector3(0, 300, -4000));
             Child(carrier, "GOpoint2Apontage", new Vector3(0, 20, -100));

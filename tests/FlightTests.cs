@@ -222,4 +222,19 @@ public class FlightTests
         Assert.True(Base1.DistanceVelratroBase1 > 1300);
         Assert.False(IlsBars());
     }
+
+    [Fact]
+    public void Mission31RunsItsWholeChainToTheDebrief()
+    {
+        Fly(31);
+        Steps(Mission31Flight.Split(' '));
+        Assert.True(Script_VelraTro.Mission31);
+        Assert.Equal("MenuGeneral", Game.Scene);
+        Steps("frames:1");
+        Assert.Equal(2, Script_VelraTro.StatutMission);
+        Assert.Equal(1, PlayerPrefs.GetInt("L31"));
+    }
+
+    /// <summary>The README's mission 31 flight: the turns, full power, the carrier's ILS, and the pass over it.</summary>
+    const string Mission31Flight = "frames:900 tilt:0.3,0,-0.8333333 frames:100 tilt:0,0,-0.8333333 frames:900 tilt:-0.3,0,-0.8333333 frames:100 tilt:0,0,-0.8333333 touch:EnginePlus:30 frames:800 click:Collimateur click:Collimateur click:Collimateur click:Collimateur frames:800 tilt:0.1,0,-0.8333333 frames:435 tilt:0,0,-0.8333333 frames:476 tilt:0.1,0,-0.8333333 frames:1 tilt:0,0,-0.8333333 frames:617 tilt:0.1,0,-0.8333333 frames:1 tilt:0,0,-0.8333333 frames:371 tilt:0.1,0,-0.8333333 frames:1 tilt:0,0,-0.8333333 frames:222 tilt:0.1,0,-0.8333333 frames:1 tilt:0,0,-0.8333333 frames:132 tilt:0.1,0,-0.8333333 frames:1 tilt:0,0,-0.8333333 frames:80 tilt:0.1,0,-0.8333333 frames:1 tilt:0,0,-0.8333333 frames:44 tilt:0.1,0,-0.8333333 frames:3 tilt:0,0,-0.8333333 frames:600";
 }
