@@ -79,6 +79,25 @@ public class FlightTests
         Assert.Equal(Obj("GOCockpit").transform.eulerAngles.y, Obj("Boussole").transform.localEulerAngles.z, 1);
         Assert.Equal(Obj("GOCockpit").transform.eulerAngles.x, Obj("HorizonArtificielle").transform.localEulerAngles.x, 1);
         Assert.NotEqual("", Obj("CollimateurVerti").GetComponent<UnityEngine.UI.Text>().text);
+        string ladder = Texture("CollimateurGraduation"), tape = Texture("CollimateurCapGraduation");
+        Assert.StartsWith("Col_", ladder);
+        Assert.StartsWith("CAP_", tape);
+        Steps("tilt:0.3,0,-0.8333333", "frames:60", "tilt:0,0,-0.95", "frames:20");
+        Assert.NotEqual(ladder, Texture("CollimateurGraduation"));
+        Assert.NotEqual(tape, Texture("CollimateurCapGraduation"));
+    }
+
+    static string Texture(string name) => Obj(name).GetComponent<Renderer>().sharedMaterial.mainTexture.name;
+
+    [Fact]
+    public void FlyingLowOverTheBasesMapHitsItsGroundBoxes()
+    {
+        Fly(32);
+        Steps("tilt:0,0,-0.95", "frames:60", Level);
+        for (int i = 0; i < 400 && !Script_VelraTro.Crash; i++) Steps("frames:1");
+        Assert.True(Script_VelraTro.Crash);
+        Assert.Equal(1, Script_VelraTro.debriefCauseEchec);
+        Assert.True(Script_VelraTro.altitude > 0);
     }
 
     [Fact]
