@@ -59,13 +59,14 @@ namespace Player
             ["Sound_Button"] = new[] { typeof(SoundButtonDestroy) },
             ["MyGoIAP"] = new[] { typeof(sdkbox.IAP), typeof(PurchaseHandler) },
             ["weapon_cerveau"] = new[] { typeof(Weapon_Cerveau_Script) },
+            ["avion"] = new[] { typeof(RafaleScript) },
             ["explosion"] = new[] { typeof(Explosion_AvionEnnemi_Script) },
             ["explosion2"] = new[] { typeof(Explosion1VelratroScript) },
             ["Montagne_ILES1"] = new[] { typeof(GroundTestIle7) },
         };
 
-        /// <summary>The named children of a prefab placeholder (waypoints that the scripts look up);
-        /// a child named after a script carries it.</summary>
+        /// <summary>The named children of a prefab placeholder (waypoints that the scripts look up, spread
+        /// over the region by WaypointOffsets); a child named after a script carries it.</summary>
         static readonly Dictionary<string, string[]> PrefabChildren = new Dictionary<string, string[]>
         {
             ["AmeriqueNord_BMP_ARA"] = new[] { "versARA1", "versARA2", "versARA3", "GroundTestAmeriqueNord" },
@@ -74,6 +75,8 @@ namespace Player
             ["AmeriqueNord_BMP_SYR"] = new[] { "versSYR1", "versSYR2", "versSYR3", "GroundTestAmeriqueNord" },
             ["Montagne_ILES1"] = new[] { "GoILES1Point1", "GoILES1Point2", "GoILES1Point3", "bloc_Ile7_Montagne_6" },
         };
+
+        static readonly Vector3[] WaypointOffsets = { new Vector3(-5000, 0, -5000), new Vector3(5000, 0, -5000), new Vector3(0, 0, 5000), Vector3.zero };
 
         /// <summary>The flight instruments and buttons: one object each, named after its script, in the cockpit.</summary>
         static readonly Type[] CockpitScripts =
@@ -170,6 +173,7 @@ namespace Player
             Child(carrier, "GOpoint1Apontage", new Vector3(0, 300, -4000));
             Child(carrier, "GOpoint2Apontage", new Vector3(0, 20, -100));
             Child(carrier, "GOpointVorPorteAvion", new Vector3(0, 20, 0));
+            Obj("AvionEnnemi_Crea", typeof(AvionEnnemi_Crea));
             Obj("Afrique", typeof(GroundTestAfrique)).transform.position = new Vector3(0, 0, -200000);
         }
 
@@ -225,10 +229,10 @@ namespace Player
                     foreach (Type s in scripts) p.AddComponent(s);
                 if (name.StartsWith("Sound_Radio")) p.AddComponent<GoRadioScript>();
                 if (PrefabChildren.TryGetValue(name, out string[] children))
-                    foreach (string child in children)
+                    for (int i = 0; i < children.Length; i++)
                     {
-                        Type script = typeof(Base1).Assembly.GetType(child);
-                        Child(p, child, Vector3.zero, script == null ? new Type[0] : new[] { script });
+                        Type script = typeof(Base1).Assembly.GetType(children[i]);
+                        Child(p, children[i], WaypointOffsets[i], script == null ? new Type[0] : new[] { script });
                     }
                 prefabs[name] = p;
                 Fill(p);

@@ -89,7 +89,7 @@ public class RafaleScript : MonoBehaviour {
 
 
 			if( AvionEnnemi_Crea.AvionRoute[iavion] == 1  ) {
-				if(AvionEnnemi_Crea.AvionChemin[iavion] != 1 && AvionEnnemi_Crea.AvionChemin[iavion] != 2 && AvionEnnemi_Crea.AvionChemin[iavion] != 3 && AvionEnnemi_Crea.AvionChemin[iavion] != 4 ) {
+				if(AvionEnnemi_Crea.AvionChemin[iavion] != 1 && AvionEnnemi_Crea.AvionChemin[iavion] != 2 && AvionEnnemi_Crea.AvionChemin[iavion] != 3 && AvionEnnemi_Crea.AvionChemin[iavion] != 4 && AvionEnnemi_Crea.AvionChemin[iavion] != 5 ) {
 					AvionEnnemi_Crea.AvionChemin[iavion] = 1;
 				}
 				
