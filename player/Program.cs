@@ -108,7 +108,11 @@ namespace Player
         {
             Console.WriteLine($"scene {Scene}  EcranAffiche {InroductionScript.EcranAffiche}  mission {Script_VelraTro.mission}  environnement {Script_VelraTro.environnement}");
             Console.WriteLine($"PhaseVol {Script_VelraTro.PhaseVol}  speed {Script_VelraTro.speed}  altitude {Script_VelraTro.altitude}  EnginePower {Script_VelraTro.EnginePower}  fuel {Script_VelraTro.fuel}  RadarPosition {Base1.RadarPosition}");
-            Console.WriteLine($"Crash {Script_VelraTro.Crash}  debriefCauseEchec {Script_VelraTro.debriefCauseEchec}  StatutMission {Script_VelraTro.StatutMission}");
+            Console.WriteLine($"Crash {Script_VelraTro.Crash}  debriefCauseEchec {Script_VelraTro.debriefCauseEchec}  StatutMission {Script_VelraTro.StatutMission}  IncomingWeapon {Script_VelraTro.IncomingWeapon}");
+            GameObject plane = GameObject.Find("GOCockpit");
+            foreach (string w in Weapon_Cerveau_Script.weaponNoms)
+                if (w != "" && plane && GameObject.Find(w))
+                    Console.WriteLine($"  {w}{(Weapon_Cerveau_Script.weaponLeurre[System.Array.IndexOf(Weapon_Cerveau_Script.weaponNoms, w)] ? " (decoy)" : "")} at {Vector3.Distance(GameObject.Find(w).transform.position, plane.transform.position):F0} from the plane");
             foreach (var g in Engine.Objects)
             {
                 string t = g.GetComponent<TextMesh>()?.text;

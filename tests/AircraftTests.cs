@@ -53,7 +53,7 @@ public class AircraftTests
     [Fact]
     public void AircraftFlyTheirRoutesAndChaseThePlane()
     {
-        Fly(53);
+        Fly(51);
         Steps("frames:1");
         GameObject chaser = Obj("Avion0");
         Vector3 start = chaser.transform.position;
