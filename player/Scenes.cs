@@ -60,6 +60,10 @@ namespace Player
             ["MyGoIAP"] = new[] { typeof(sdkbox.IAP), typeof(PurchaseHandler) },
             ["weapon_cerveau"] = new[] { typeof(Weapon_Cerveau_Script) },
             ["avion"] = new[] { typeof(RafaleScript) },
+            ["missile"] = new[] { typeof(MissileScript) },
+            ["leurre"] = new[] { typeof(LeurreScript) },
+            ["explosionCible"] = new[] { typeof(Explosion1Script) },
+            ["explosionMontagne"] = new[] { typeof(ExplosionMissile2Montagne) },
             ["explosion"] = new[] { typeof(Explosion_AvionEnnemi_Script) },
             ["explosion2"] = new[] { typeof(Explosion1VelratroScript) },
             ["Montagne_ILES1"] = new[] { typeof(GroundTestIle7) },
@@ -87,15 +91,14 @@ namespace Player
             typeof(BaseTextScript), typeof(BaseTextDistScript), typeof(EcranRadarScript),
             typeof(EnginePlus), typeof(EnginePlus2), typeof(EngineMoins), typeof(EngineMoins2),
             typeof(SphereGaucheControle), typeof(SphereDroiteControle), typeof(TriangleScript),
-            typeof(GoChildChildTriangleScript), typeof(GoChildCollimTriangleScript), typeof(CubeNoirScript), typeof(CubeNoirAffichage),
+            typeof(CubeNoirScript), typeof(CubeNoirAffichage),
             typeof(ContactRadioScript), typeof(GroundTest),
         };
 
         static readonly string[] CockpitObjects =
         {
-            "GoAltimetrePetiteAiguille", "GoAltimetreGrandeAiguille", "GoComptVitesseAiguille", "EngineGauche", "AvionFireQuad",
-            "TrainAtterrissageVoyants", "Nb_Missile_Text", "GoChildCollimPos", "GoChildCollimSpot", "GoChidChildSpot",
-            "GoChildChildTriangle", "CubeSpotGauche", "CubeSpotDroite", "CubeSpotDessus", "CubeSpotDessous", "Triangle",
+            "GoAltimetrePetiteAiguille", "GoAltimetreGrandeAiguille", "GoComptVitesseAiguille", "EngineGauche",
+            "TrainAtterrissageVoyants", "Nb_Missile_Text", "CubeSpotGauche", "CubeSpotDroite", "CubeSpotDessus", "CubeSpotDessous",
             "BouleHorizonArtificielle", "GoExplosionOrigine2",
         };
 
@@ -148,6 +151,14 @@ namespace Player
             pitch.AddComponent<CollimateurVerti>();
             foreach (string name in CockpitObjects) Child(camera, name, Vector3.zero);
             foreach (Type script in CockpitScripts) Child(camera, NameOf(script), Vector3.zero, script);
+            Child(camera, "AvionFireQuad", Vector3.zero, typeof(AvionFireScript));
+            Child(camera, "AvionLeurreQuad", Vector3.zero, typeof(AvionLeurreScript));
+            // The reticle: its aim point lies ahead of the cockpit, 3.5 degrees above the nose.
+            GameObject collimator = Child(camera, "GoChildCollimTriangle", Vector3.zero, typeof(GoChildCollimTriangleScript));
+            Child(collimator, "GoChildCollimPos", new Vector3(0, 0, 100));
+            GameObject spot = Child(collimator, "GoChildCollimSpot", new Vector3(0, 0.775f, 0));
+            Child(spot, "GoChidChildSpot", Vector3.zero);
+            Child(spot, "GoChildChildTriangle", Vector3.zero, typeof(GoChildChildTriangleScript));
             GameObject radio = Child(camera, "GoContactRadio", new Vector3(0, 5, 4));
             Child(radio, "TexteRadio", Vector3.zero, typeof(RadioTexteScript));
 

@@ -91,3 +91,23 @@ public class EnemyWeaponTests
         Assert.Equal(50, hard[1].frame - hard[0].frame);
     }
 }
+
+public class FlareTests
+{
+    [Fact]
+    public void AFlareDrawsTheIncomingWeaponAwayAndThePlaneSurvives()
+    {
+        Fly(51);
+        for (int i = 0; i < 6000 && Weapon_Cerveau_Script.weaponNoms[0] == ""; i++) Steps("frames:1");
+        Assert.False(Weapon_Cerveau_Script.weaponLeurre[0]);
+        Steps("touch:AvionLeurreQuad:1");
+        Assert.Equal("weapon1", Weapon_Cerveau_Script.weaponNoms[1]);
+        Assert.True(Weapon_Cerveau_Script.weaponLeurre[1]);
+        Assert.Contains(GL.lines, l => l.color.r == Color.grey.r && l.color.g == Color.grey.g && l.color.b == Color.grey.b);
+        for (int i = 0; i < 200 && Weapon_Cerveau_Script.weaponNoms[0] == "weapon0"; i++) Steps("frames:1");
+        Assert.Equal("", Weapon_Cerveau_Script.weaponNoms[0]);
+        Assert.False(Script_VelraTro.Crash);
+        Steps("frames:250");
+        Assert.DoesNotContain(true, Weapon_Cerveau_Script.weaponLeurre);
+    }
+}

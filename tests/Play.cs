@@ -49,17 +49,21 @@ public static class Play
     public static GameObject Obj(string name) => GameObject.Find(name);
     public static string Text(string name) => GameObject.Find(name).GetComponent<TextMesh>().text;
 
-    /// <summary>One frame of a pilot tilting the device to fly level at the top toward the target.</summary>
-    public static void SteerToward(GameObject target)
+    /// <summary>One frame of a pilot tilting the device toward the target: by default climbing to fly
+    /// level at the top; level keeps the pitch untouched (still exactly 0 for a landing); aim points
+    /// the reticle (3.5 degrees above the nose) at the target.</summary>
+    public static void SteerToward(GameObject target, bool level = false, bool aim = false)
     {
         Transform plane = GameObject.Find("VelraTro").transform;
         Vector3 d = target.transform.position - plane.position;
+        float horizontal = Mathf.Sqrt(d.x * d.x + d.z * d.z);
         float error = (float)(System.Math.Atan2(d.x, d.z) * 180 / System.Math.PI) - plane.eulerAngles.y;
         while (error > 180) error -= 360;
         while (error < -180) error += 360;
         float pitch = plane.eulerAngles.x > 180 ? plane.eulerAngles.x - 360 : plane.eulerAngles.x;
-        float climb = Script_VelraTro.altitude < 400 ? -10 : 0;
-        Input.acceleration = new Vector3(System.Math.Sign(error) * Mathf.Min(0.2f, Mathf.Abs(error) / 20), 0, -2.5f / 3 - (climb - pitch) / 30);
+        float wanted = aim ? 3.5f - (float)(System.Math.Atan2(d.y, horizontal) * 180 / System.Math.PI) : Script_VelraTro.altitude < 400 ? -10 : 0;
+        float z = level ? -2.5f / 3 : -2.5f / 3 - (wanted - pitch) / 30;
+        Input.acceleration = new Vector3(System.Math.Sign(error) * Mathf.Min(0.2f, Mathf.Abs(error) / 20), 0, z);
         Game.Frame();
     }
 }

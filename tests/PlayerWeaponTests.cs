@@ -1,0 +1,104 @@
+using System.Linq;
+using Player;
+using UnityEngine;
+using Xunit;
+using static Play;
+
+public class PlayerWeaponTests
+{
+    /// <summary>Mission 51 off the catapult, radar on aircraft, turning level toward its MiG-29
+    /// until it sits in the reticle.</summary>
+    static void InTheReticle()
+    {
+        Fly(51);
+        Steps("touch:EnginePlus:30", "frames:10", "contact:CatapulteVOL", "touch:EcranRadar:1");
+        for (int i = 0; i < 1000 && TraceRadar_surcamera.iavionTarget < 0; i++) SteerToward(Obj("Avion0"), level: true);
+        Assert.Equal(0, TraceRadar_surcamera.iavionTarget);
+    }
+
+    [Fact]
+    public void ShootingDownTheLastHostileAircraftThenLandingWinsTheMission()
+    {
+        InTheReticle();
+        Steps("touch:AvionFireQuad:1");
+        Assert.Equal(3, Script_VelraTro.NbMissileAir);
+        Assert.Equal("3", Text("Nb_Missile_Text"));
+        GameObject missile = Obj("Mis11");
+        Assert.Equal("Missile1", missile.tag);
+        float before = Vector3.Distance(missile.transform.position, Obj("Avion0").transform.position);
+        SteerToward(Obj("Avion0"), level: true);
+        Assert.True(Vector3.Distance(missile.transform.position, Obj("Avion0").transform.position) < before);
+        for (int i = 0; i < 2000 && Obj("Avion0") != null; i++) SteerToward(Obj("Avion0"), level: true);
+        Assert.Null(Obj("Avion0"));
+        Assert.Null(Obj("Mis11"));
+        Assert.Equal(0, Script_VelraTro.NbavionsEnnemis_Fin);
+        Assert.Equal(1, Script_VelraTro.avionEnnemisDetruits);
+
+        Steps("touch:EngineMoins:30");
+        for (int i = 0; i < 2000 && Script_VelraTro.speed > 100; i++) SteerToward(Obj("GOEssex1"), level: true);
+        Steps("tilt:0,0,-0.8333333", "contact:PorteAvionCable", "frames:302");
+        Assert.Equal(2, Script_VelraTro.StatutMission);
+        Assert.Equal(1, PlayerPrefs.GetInt("L51"));
+    }
+
+    [Fact]
+    public void TheFireButtonDoesNothingWithoutMissilesTargetOrFlight()
+    {
+        InTheReticle();
+        Script_VelraTro.Paused = true;
+        Steps("touch:AvionFireQuad:1");
+        Assert.Null(Obj("Mis11"));
+        Script_VelraTro.Paused = false;
+        Script_VelraTro.NbMissileAir = 0;
+        Steps("touch:AvionFireQuad:1");
+        Assert.Null(Obj("Mis11"));
+        Script_VelraTro.NbMissileAir = 4;
+        Steps("touch:EcranRadar:1", "touch:AvionFireQuad:1");
+        Assert.Null(Obj("Mis11"));
+        Assert.Equal(4, Script_VelraTro.NbMissileAir);
+    }
+}
+
+public class GroundAttackTests
+{
+    /// <summary>Mission 41 from the runway, radar on ground targets, flying at the nearest armed
+    /// target with the reticle on it, then firing.</summary>
+    static int FireAtTheNearestTarget(int mission, params string[] takeoff)
+    {
+        Fly(mission);
+        Steps(takeoff);
+        Steps("touch:EcranRadar:1", "touch:EcranRadar:1");
+        Assert.Equal(3, Base1.RadarPosition);
+        int target = Enumerable.Range(0, 50).Where(i => Base1.SolCibleExiste[i] && Base1.SolNbWeapons[i] > 0)
+            .OrderBy(i => Vector3.Distance(Obj("Sol" + i).transform.position, Obj("GOCockpit").transform.position)).First();
+        for (int i = 0; i < 6000 && TraceRadar_surcamera.isolTarget != target; i++)
+        {
+            if (CollimateurScript.CollimSelectiSol != target) Steps("click:Collimateur");
+            SteerToward(Obj("Sol" + target), aim: Script_VelraTro.altitude > 300);
+        }
+        Assert.Equal(target, TraceRadar_surcamera.isolTarget);
+        Steps("touch:AvionFireQuad:1");
+        return target;
+    }
+
+    [Fact]
+    public void AGroundMissileDestroysItsTarget()
+    {
+        int target = FireAtTheNearestTarget(41, "touch:EnginePlus:30", "frames:100", "tilt:0,0,-0.6", "frames:30");
+        Assert.Equal(9, Script_VelraTro.NbMissileSol);
+        Assert.Equal(1, Base1.SolMissile[target]);
+        int targets = Script_VelraTro.NbCiblesSol_Fin, onRadar = TraceRadar_surcamera.NbSolEnnemis;
+        for (int i = 0; i < 2000 && Base1.SolMissile[target] == 1; i++)
+        {
+            Assert.Equal(Obj("Mis21").transform.position.x, Base1.SolMissileX[target]);
+            SteerToward(Obj("GOEssex1"));
+        }
+        Assert.Equal(-1, Base1.SolMissile[target]);
+        Assert.True(Base1.SolExplosion[target]);
+        Assert.False(Base1.SolCibleExiste[target]);
+        Assert.Equal(targets - 1, Script_VelraTro.NbCiblesSol_Fin);
+        Steps("frames:1");
+        Assert.Null(Obj("Sol" + target));
+        Assert.Equal(onRadar - 1, TraceRadar_surcamera.NbSolEnnemis);
+    }
+}
