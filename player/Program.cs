@@ -109,6 +109,7 @@ namespace Player
             Console.WriteLine($"scene {Scene}  EcranAffiche {InroductionScript.EcranAffiche}  mission {Script_VelraTro.mission}  environnement {Script_VelraTro.environnement}");
             Console.WriteLine($"PhaseVol {Script_VelraTro.PhaseVol}  speed {Script_VelraTro.speed}  altitude {Script_VelraTro.altitude}  EnginePower {Script_VelraTro.EnginePower}  fuel {Script_VelraTro.fuel}  RadarPosition {Base1.RadarPosition}");
             Console.WriteLine($"Crash {Script_VelraTro.Crash}  debriefCauseEchec {Script_VelraTro.debriefCauseEchec}  StatutMission {Script_VelraTro.StatutMission}  IncomingWeapon {Script_VelraTro.IncomingWeapon}");
+            Console.WriteLine($"hostile aircraft {Script_VelraTro.NbavionsEnnemis_Fin}/{Script_VelraTro.NbavionsEnnemis_Debut}  ground targets {Script_VelraTro.NbCiblesSol_Fin}/{Script_VelraTro.NbCiblesSol_Debut}  missiles air {Script_VelraTro.NbMissileAir} ground {Script_VelraTro.NbMissileSol}");
             GameObject plane = GameObject.Find("GOCockpit");
             foreach (string w in Weapon_Cerveau_Script.weaponNoms)
                 if (w != "" && plane && GameObject.Find(w))

@@ -60,17 +60,18 @@ namespace Player
             ["MyGoIAP"] = new[] { typeof(sdkbox.IAP), typeof(PurchaseHandler) },
             ["weapon_cerveau"] = new[] { typeof(Weapon_Cerveau_Script) },
             ["avion"] = new[] { typeof(RafaleScript) },
+            ["bateauRusse1"] = new[] { typeof(BaseNo1Script) },
             ["missile"] = new[] { typeof(MissileScript) },
             ["leurre"] = new[] { typeof(LeurreScript) },
             ["explosionCible"] = new[] { typeof(Explosion1Script) },
             ["explosionMontagne"] = new[] { typeof(ExplosionMissile2Montagne) },
             ["explosion"] = new[] { typeof(Explosion_AvionEnnemi_Script) },
             ["explosion2"] = new[] { typeof(Explosion1VelratroScript) },
-            ["Montagne_ILES1"] = new[] { typeof(GroundTestIle7) },
         };
 
         /// <summary>The named children of a prefab placeholder (waypoints that the scripts look up, spread
-        /// over the region by WaypointOffsets); a child named after a script carries it.</summary>
+        /// over the region by WaypointOffsets); a child named after a script carries it. The island's
+        /// mountain block (GroundTestIle7) stands 1000 east of mission 44's northern ship, at sea level.</summary>
         static readonly Dictionary<string, string[]> PrefabChildren = new Dictionary<string, string[]>
         {
             ["AmeriqueNord_BMP_ARA"] = new[] { "versARA1", "versARA2", "versARA3", "GroundTestAmeriqueNord" },
@@ -78,9 +79,10 @@ namespace Player
             ["AmeriqueNord_BMP_MON"] = new[] { "versMON1", "versMON2", "versMON3", "GroundTestAmeriqueNord" },
             ["AmeriqueNord_BMP_SYR"] = new[] { "versSYR1", "versSYR2", "versSYR3", "GroundTestAmeriqueNord" },
             ["Montagne_ILES1"] = new[] { "GoILES1Point1", "GoILES1Point2", "GoILES1Point3", "bloc_Ile7_Montagne_6" },
+            ["bloc_Ile7_Montagne_6"] = new[] { "GroundTestIle7" },
         };
 
-        static readonly Vector3[] WaypointOffsets = { new Vector3(-5000, 0, -5000), new Vector3(5000, 0, -5000), new Vector3(0, 0, 5000), Vector3.zero };
+        static readonly Vector3[] WaypointOffsets = { new Vector3(-5000, 0, -5000), new Vector3(5000, 0, -5000), new Vector3(0, 0, 5000), new Vector3(7000, 45, 11000) };
 
         /// <summary>The flight instruments and buttons: one object each, named after its script, in the cockpit.</summary>
         static readonly Type[] CockpitScripts =
@@ -243,7 +245,9 @@ namespace Player
                     for (int i = 0; i < children.Length; i++)
                     {
                         Type script = typeof(Base1).Assembly.GetType(children[i]);
-                        Child(p, children[i], WaypointOffsets[i], script == null ? new Type[0] : new[] { script });
+                        GameObject c = Child(p, children[i], script == null ? WaypointOffsets[i] : Vector3.zero, script == null ? new Type[0] : new[] { script });
+                        if (PrefabChildren.TryGetValue(children[i], out string[] grandChildren))
+                            foreach (string g in grandChildren) Child(c, g, Vector3.zero, typeof(Base1).Assembly.GetType(g));
                     }
                 prefabs[name] = p;
                 Fill(p);

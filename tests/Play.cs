@@ -52,10 +52,12 @@ public static class Play
     /// <summary>One frame of a pilot tilting the device toward the target: by default climbing to fly
     /// level at the top; level keeps the pitch untouched (still exactly 0 for a landing); aim points
     /// the reticle (3.5 degrees above the nose) at the target.</summary>
-    public static void SteerToward(GameObject target, bool level = false, bool aim = false)
+    public static void SteerToward(GameObject target, bool level = false, bool aim = false) => SteerToward(target.transform.position, level, aim);
+
+    public static void SteerToward(Vector3 target, bool level = false, bool aim = false)
     {
         Transform plane = GameObject.Find("VelraTro").transform;
-        Vector3 d = target.transform.position - plane.position;
+        Vector3 d = target - plane.position;
         float horizontal = Mathf.Sqrt(d.x * d.x + d.z * d.z);
         float error = (float)(System.Math.Atan2(d.x, d.z) * 180 / System.Math.PI) - plane.eulerAngles.y;
         while (error > 180) error -= 360;

@@ -101,4 +101,33 @@ public class GroundAttackTests
         Assert.Null(Obj("Sol" + target));
         Assert.Equal(onRadar - 1, TraceRadar_surcamera.NbSolEnnemis);
     }
+
+    [Fact]
+    public void AGroundMissileIntoTheIslandMountainExplodesThereAndTheTargetSurvives()
+    {
+        Fly(44);
+        Steps("touch:EnginePlus:30", "frames:100", "tilt:0,0,-0.6", "frames:30");
+        int ship = Enumerable.Range(0, 50).First(i => Base1.SolModele[i] == "Ship" && Obj("Sol" + i).transform.position.z - Obj("Go_Montagne_ILES1").transform.position.z > 10500);
+        GameObject target = Obj("Sol" + ship);
+        // First to a point far east of the ship, on its line behind the mountain and out of the
+        // battery's reach, then at the ship; after the shot, away to the east.
+        for (int i = 0; i < 6000 && Vector3.Distance(Obj("GOCockpit").transform.position, target.transform.position + new Vector3(22000, 0, 0)) > 1000; i++)
+            SteerToward(target.transform.position + new Vector3(22000, 0, 0));
+        Steps("touch:EcranRadar:1", "touch:EcranRadar:1");
+        for (int i = 0; i < 2000 && TraceRadar_surcamera.isolTarget != ship; i++)
+        {
+            if (CollimateurScript.CollimSelectiSol != ship) Steps("click:Collimateur");
+            SteerToward(target, aim: true);
+        }
+        int targets = Script_VelraTro.NbCiblesSol_Fin;
+        Steps("touch:AvionFireQuad:1");
+        Assert.True(Base1.SolMissile[ship] > 0);
+        for (int i = 0; i < 2000 && Base1.SolMissile[ship] > 0; i++) SteerToward(target.transform.position + new Vector3(60000, 0, 0));
+        Assert.Equal(-1, Base1.SolMissile[ship]);
+        Assert.Contains(Engine.Objects, g => g.GetComponent<ExplosionMissile2Montagne>() != null);
+        Assert.True(Base1.SolCibleExiste[ship]);
+        Assert.False(Base1.SolExplosion[ship]);
+        Assert.Equal(targets, Script_VelraTro.NbCiblesSol_Fin);
+        Assert.NotNull(Obj("Sol" + ship));
+    }
 }
