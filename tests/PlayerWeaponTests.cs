@@ -42,6 +42,20 @@ public class PlayerWeaponTests
     }
 
     [Fact]
+    public void ButtonsTakeTheLayoutChosenInTheOptions()
+    {
+        Fresh();
+        Steps("click:CubeIntro", "click:Cube9", "click:CubeOptionBoutonFire", "click:Cube5", "click:GoTo_Environnement_1", "click:Envie1", "click:CubeCalibrateFlight", "frames:1");
+        Assert.Equal("OceanOlivier", Game.Scene);
+        Assert.Equal(1.5f, Obj("AvionFireQuad").transform.localScale.x);
+        Assert.Equal(1.5f, Obj("AvionLeurreQuad").transform.localScale.x);
+        Script_VelraTro.bouton = -1;
+        Steps("frames:1");
+        Assert.Equal(1f, Obj("AvionFireQuad").transform.localScale.x);
+        Assert.Equal(1f, Obj("AvionLeurreQuad").transform.localScale.x);
+    }
+
+    [Fact]
     public void TheFireButtonDoesNothingWithoutMissilesTargetOrFlight()
     {
         InTheReticle();
