@@ -14,11 +14,15 @@ public class AvionFireScript : MonoBehaviour {
 	}
 
 	void Update () {
-		// Grands ou petits boutons, selon l'option "bouton" (comme l'apercu cockpitFireFlare*).
+		Taille_Bouton(transform);
+	}
+
+	// Grands ou petits boutons, selon l'option "bouton" (comme l'apercu cockpitFireFlare*).
+	public static void Taille_Bouton (Transform bouton) {
 		if (Script_VelraTro.bouton == 1) {
-			transform.localScale = new Vector3(1.5f, 1.5f, 1.5f);
+			bouton.localScale = new Vector3(1.5f, 1.5f, 1.5f);
 		} else {
-			transform.localScale = new Vector3(1f, 1f, 1f);
+			bouton.localScale = new Vector3(1f, 1f, 1f);
 		}
 	}
 

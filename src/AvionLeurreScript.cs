@@ -8,12 +8,7 @@ public class AvionLeurreScript : MonoBehaviour {
 	public GameObject leurre;
 
 	void Update () {
-		// Grands ou petits boutons, selon l'option "bouton" (comme l'apercu cockpitFireFlare*).
-		if (Script_VelraTro.bouton == 1) {
-			transform.localScale = new Vector3(1.5f, 1.5f, 1.5f);
-		} else {
-			transform.localScale = new Vector3(1f, 1f, 1f);
-		}
+		AvionFireScript.Taille_Bouton(transform);
 	}
 
 	void OnTouchDown () {
