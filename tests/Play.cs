@@ -26,7 +26,8 @@ public static class Play
         foreach (var (field, value) in initial) field.SetValue(null, Copy(value));
         sdkbox.IAP.Paid = false;
         Engine.QuitRequested = false;
-        if (!keepPrefs) PlayerPrefs.FilePath = Path.Combine(Path.GetTempPath(), "prefs-" + Guid.NewGuid() + ".txt");
+        PlayerPrefs.FilePath = Path.Combine(Path.GetTempPath(), "playerprefs-tests-" + Environment.ProcessId + ".txt");
+        if (!keepPrefs) File.Delete(PlayerPrefs.FilePath);
         PlayerPrefs.Reload();
         Game.Boot(scene);
     }

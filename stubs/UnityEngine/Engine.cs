@@ -76,7 +76,7 @@ namespace UnityEngine
             {
                 again = false;
                 foreach (var m in Scripts())
-                    if (m && m.enabled && !m.started) { m.started = true; again = true; Call(m, "Awake", null); Call(m, "Start", null); }
+                    if (m && m.enabled && !m.started) { m.started = true; again = true; Call(m, "Start", null); }
             }
         }
 

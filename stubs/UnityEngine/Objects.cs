@@ -97,7 +97,6 @@ namespace UnityEngine
         public static void print(object message) => Debug.Log(message);
     }
 
-    public enum Space { World, Self }
     public enum SendMessageOptions { RequireReceiver, DontRequireReceiver }
 
     public class Transform : Component
@@ -125,8 +124,6 @@ namespace UnityEngine
 
         internal void Attach(Transform p) { parentField?.children.Remove(this); parentField = p; p?.children.Add(this); }
         public Transform root => parentField == null ? this : parentField.root;
-        public int childCount => children.Count;
-        public Transform GetChild(int index) => children[index];
         public Vector3 lossyScale => parentField == null ? localScale : Vector3.Scale(parentField.lossyScale, localScale);
 
         public Vector3 position
@@ -151,13 +148,6 @@ namespace UnityEngine
         public Vector3 forward => rotation * Vector3.forward;
 
         public void Rotate(float xAngle, float yAngle, float zAngle) => localRotation = localRotation * Quaternion.Euler(xAngle, yAngle, zAngle);
-        public void Rotate(Vector3 eulers) => Rotate(eulers.x, eulers.y, eulers.z);
-        public void Rotate(Vector3 eulers, Space relativeTo)
-        {
-            if (relativeTo == Space.Self) Rotate(eulers);
-            else rotation = Quaternion.Euler(eulers) * rotation;
-        }
 
-        public Transform Find(string childName) => children.FirstOrDefault(c => c.name == childName);
     }
 }
