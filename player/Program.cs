@@ -111,6 +111,9 @@ namespace Player
             Console.WriteLine($"Crash {Script_VelraTro.Crash}  debriefCauseEchec {Script_VelraTro.debriefCauseEchec}  StatutMission {Script_VelraTro.StatutMission}  IncomingWeapon {Script_VelraTro.IncomingWeapon}");
             Console.WriteLine($"hostile aircraft {Script_VelraTro.NbavionsEnnemis_Fin}/{Script_VelraTro.NbavionsEnnemis_Debut}  ground targets {Script_VelraTro.NbCiblesSol_Fin}/{Script_VelraTro.NbCiblesSol_Debut}  missiles air {Script_VelraTro.NbMissileAir} ground {Script_VelraTro.NbMissileSol}");
             GameObject plane = GameObject.Find("GOCockpit");
+            for (int i = 0; i < 10; i++)
+                if (AvionEnnemi_Crea.AvionExiste[i] && plane && GameObject.Find("Avion" + i))
+                    Console.WriteLine($"  Avion{i} {AvionEnnemi_Crea.AvionModele[i]} at {GameObject.Find("Avion" + i).transform.position}, {Vector3.Distance(GameObject.Find("Avion" + i).transform.position, plane.transform.position):F0} from the plane");
             foreach (string w in Weapon_Cerveau_Script.weaponNoms)
                 if (w != "" && plane && GameObject.Find(w))
                     Console.WriteLine($"  {w}{(Weapon_Cerveau_Script.weaponLeurre[System.Array.IndexOf(Weapon_Cerveau_Script.weaponNoms, w)] ? " (decoy)" : "")} at {Vector3.Distance(GameObject.Find(w).transform.position, plane.transform.position):F0} from the plane");

@@ -105,6 +105,7 @@ namespace UnityEngine
         /// <summary>A mouse click on the object: enter (when the pointer was elsewhere), down, up, then one frame.</summary>
         public static void Click(GameObject target)
         {
+            StartNew();
             if (mouseOver != target)
             {
                 if (mouseOver) mouseOver.SendMessage("OnMouseExit");
@@ -119,6 +120,7 @@ namespace UnityEngine
         /// <summary>A physics contact: OnCollisionEnter on the object, with an object of that tag.</summary>
         public static void Contact(GameObject body, string tag)
         {
+            StartNew();
             GameObject other = live.FirstOrDefault(g => g && g.tag == tag) ?? new GameObject(tag) { tag = tag };
             body.SendMessage("OnCollisionEnter", new Collision(other));
             if (other.GetComponent<Collider>() == null) other.AddComponent<Collider>();
