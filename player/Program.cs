@@ -71,7 +71,7 @@ namespace Player
             switch (p[0])
             {
                 case "frames": Frames(int.Parse(p[1])); return true;
-                case "click": Engine.Click(Find(p[1])); if (Engine.LevelToLoad != null) Load(Engine.LevelToLoad); return true;
+                case "click": Engine.Click(Find(p[1])); Frame(); return true;
                 case "touch": Touch(Find(p[1]), int.Parse(p[2])); return true;
                 case "tilt":
                     float[] v = p[1].Split(',').Select(s => float.Parse(s, CultureInfo.InvariantCulture)).ToArray();
@@ -111,12 +111,13 @@ namespace Player
             Console.WriteLine($"Crash {Script_VelraTro.Crash}  debriefCauseEchec {Script_VelraTro.debriefCauseEchec}  StatutMission {Script_VelraTro.StatutMission}  IncomingWeapon {Script_VelraTro.IncomingWeapon}");
             Console.WriteLine($"hostile aircraft {Script_VelraTro.NbavionsEnnemis_Fin}/{Script_VelraTro.NbavionsEnnemis_Debut}  ground targets {Script_VelraTro.NbCiblesSol_Fin}/{Script_VelraTro.NbCiblesSol_Debut}  missiles air {Script_VelraTro.NbMissileAir} ground {Script_VelraTro.NbMissileSol}");
             GameObject plane = GameObject.Find("GOCockpit");
-            for (int i = 0; i < 10; i++)
-                if (AvionEnnemi_Crea.AvionExiste[i] && plane && GameObject.Find("Avion" + i))
-                    Console.WriteLine($"  Avion{i} {AvionEnnemi_Crea.AvionModele[i]} at {GameObject.Find("Avion" + i).transform.position}, {Vector3.Distance(GameObject.Find("Avion" + i).transform.position, plane.transform.position):F0} from the plane");
-            foreach (string w in Weapon_Cerveau_Script.weaponNoms)
-                if (w != "" && plane && GameObject.Find(w))
-                    Console.WriteLine($"  {w}{(Weapon_Cerveau_Script.weaponLeurre[System.Array.IndexOf(Weapon_Cerveau_Script.weaponNoms, w)] ? " (decoy)" : "")} at {Vector3.Distance(GameObject.Find(w).transform.position, plane.transform.position):F0} from the plane");
+            for (int i = 0; plane && i < 10; i++)
+            {
+                GameObject avion = AvionEnnemi_Crea.AvionExiste[i] ? GameObject.Find("Avion" + i) : null;
+                if (avion) Console.WriteLine($"  Avion{i} {AvionEnnemi_Crea.AvionModele[i]} at {avion.transform.position}, {Vector3.Distance(avion.transform.position, plane.transform.position):F0} from the plane");
+                GameObject weapon = Weapon_Cerveau_Script.weaponNoms[i] != "" ? GameObject.Find(Weapon_Cerveau_Script.weaponNoms[i]) : null;
+                if (weapon) Console.WriteLine($"  {weapon.name}{(Weapon_Cerveau_Script.weaponLeurre[i] ? " (decoy)" : "")} at {Vector3.Distance(weapon.transform.position, plane.transform.position):F0} from the plane");
+            }
             foreach (var g in Engine.Objects)
             {
                 string t = g.GetComponent<TextMesh>()?.text;

@@ -69,20 +69,27 @@ namespace Player
             ["explosion2"] = new[] { typeof(Explosion1VelratroScript) },
         };
 
-        /// <summary>The named children of a prefab placeholder (waypoints that the scripts look up, spread
-        /// over the region by WaypointOffsets); a child named after a script carries it. The island's
-        /// mountain block (GroundTestIle7) stands 1000 east of mission 44's northern ship, at sea level.</summary>
-        static readonly Dictionary<string, string[]> PrefabChildren = new Dictionary<string, string[]>
+        /// <summary>The named children of a prefab placeholder: the waypoints that the scripts look up,
+        /// spread over the region, and the terrain checks. The island's mountain block (GroundTestIle7)
+        /// stands 1000 east of mission 44's northern ship, at sea level.</summary>
+        static readonly Dictionary<string, (string name, Vector3 at, Type script)[]> PrefabChildren = new Dictionary<string, (string, Vector3, Type)[]>
         {
-            ["AmeriqueNord_BMP_ARA"] = new[] { "versARA1", "versARA2", "versARA3", "GroundTestAmeriqueNord" },
-            ["AmeriqueNord_BMP_DES"] = new[] { "versDES1", "versDES2", "versDES3", "GroundTestAmeriqueNord" },
-            ["AmeriqueNord_BMP_MON"] = new[] { "versMON1", "versMON2", "versMON3", "GroundTestAmeriqueNord" },
-            ["AmeriqueNord_BMP_SYR"] = new[] { "versSYR1", "versSYR2", "versSYR3", "GroundTestAmeriqueNord" },
-            ["Montagne_ILES1"] = new[] { "GoILES1Point1", "GoILES1Point2", "GoILES1Point3", "bloc_Ile7_Montagne_6" },
-            ["bloc_Ile7_Montagne_6"] = new[] { "GroundTestIle7" },
+            ["AmeriqueNord_BMP_ARA"] = Region("ARA"),
+            ["AmeriqueNord_BMP_DES"] = Region("DES"),
+            ["AmeriqueNord_BMP_MON"] = Region("MON"),
+            ["AmeriqueNord_BMP_SYR"] = Region("SYR"),
+            ["Montagne_ILES1"] = new (string, Vector3, Type)[]
+            {
+                ("GoILES1Point1", new Vector3(-5000, 0, -5000), null), ("GoILES1Point2", new Vector3(5000, 0, -5000), null),
+                ("GoILES1Point3", new Vector3(0, 0, 5000), null), ("bloc_Ile7_Montagne_6", new Vector3(7000, 45, 11000), typeof(GroundTestIle7)),
+            },
         };
 
-        static readonly Vector3[] WaypointOffsets = { new Vector3(-5000, 0, -5000), new Vector3(5000, 0, -5000), new Vector3(0, 0, 5000), new Vector3(7000, 45, 11000) };
+        static (string, Vector3, Type)[] Region(string region) => new (string, Vector3, Type)[]
+        {
+            ("vers" + region + "1", new Vector3(-5000, 0, -5000), null), ("vers" + region + "2", new Vector3(5000, 0, -5000), null),
+            ("vers" + region + "3", new Vector3(0, 0, 5000), null), ("GroundTestAmeriqueNord", Vector3.zero, typeof(GroundTestAmeriqueNord)),
+        };
 
         /// <summary>The flight instruments and buttons: one object each, named after its script, in the cockpit.</summary>
         static readonly Type[] CockpitScripts =
@@ -241,14 +248,8 @@ namespace Player
                 if (PrefabScripts.TryGetValue(name, out Type[] scripts))
                     foreach (Type s in scripts) p.AddComponent(s);
                 if (name.StartsWith("Sound_Radio")) p.AddComponent<GoRadioScript>();
-                if (PrefabChildren.TryGetValue(name, out string[] children))
-                    for (int i = 0; i < children.Length; i++)
-                    {
-                        Type script = typeof(Base1).Assembly.GetType(children[i]);
-                        GameObject c = Child(p, children[i], script == null ? WaypointOffsets[i] : Vector3.zero, script == null ? new Type[0] : new[] { script });
-                        if (PrefabChildren.TryGetValue(children[i], out string[] grandChildren))
-                            foreach (string g in grandChildren) Child(c, g, Vector3.zero, typeof(Base1).Assembly.GetType(g));
-                    }
+                if (PrefabChildren.TryGetValue(name, out var children))
+                    foreach (var c in children) Child(p, c.name, c.at, c.script == null ? new Type[0] : new[] { c.script });
                 prefabs[name] = p;
                 Fill(p);
                 Engine.MakeAsset(p);

@@ -88,9 +88,11 @@ public class Weapon_Cerveau_Script : MonoBehaviour {
 		float distanceCible = DistanceLeurre;
 		for (int l = 0; l <= 9; l++) {
 			GameObject leurre = weaponLeurre[l] ? GameObject.Find(weaponNoms[l]) : null;
-			if (leurre != null && Vector3.Distance(leurre.transform.position, MonAvion.transform.position) < distanceCible) {
+			if (leurre == null) continue;
+			float distanceLeurre = Vector3.Distance(leurre.transform.position, MonAvion.transform.position);
+			if (distanceLeurre < distanceCible) {
 				cible = leurre;
-				distanceCible = Vector3.Distance(leurre.transform.position, MonAvion.transform.position);
+				distanceCible = distanceLeurre;
 			}
 		}
 

@@ -52,7 +52,6 @@ namespace UnityEngine
     public struct RaycastHit
     {
         public Transform transform;
-        public Collider collider => transform ? transform.GetComponent<Collider>() : null;
     }
 
     public class Camera : Behaviour

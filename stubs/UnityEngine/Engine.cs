@@ -102,7 +102,7 @@ namespace UnityEngine
             o.destroyed = true;
         }
 
-        /// <summary>A mouse click on the object: enter (when the pointer was elsewhere), down, up, then one frame.</summary>
+        /// <summary>A mouse click on the object: enter (when the pointer was elsewhere), down, up.</summary>
         public static void Click(GameObject target)
         {
             StartNew();
@@ -114,7 +114,6 @@ namespace UnityEngine
             }
             target.SendMessage("OnMouseDown");
             target.SendMessage("OnMouseUp");
-            Frame();
         }
 
         /// <summary>A physics contact: OnCollisionEnter on the object, with an object of that tag.</summary>
@@ -123,8 +122,6 @@ namespace UnityEngine
             StartNew();
             GameObject other = live.FirstOrDefault(g => g && g.tag == tag) ?? new GameObject(tag) { tag = tag };
             body.SendMessage("OnCollisionEnter", new Collision(other));
-            if (other.GetComponent<Collider>() == null) other.AddComponent<Collider>();
-            body.SendMessage("OnTriggerEnter", other.GetComponent<Collider>());
         }
 
         internal static Object Clone(Object original, Vector3? position, Quaternion? rotation)
