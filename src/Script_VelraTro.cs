@@ -1541,10 +1541,10 @@ public class Script_VelraTro : MonoBehaviour
             if (PhaseVol == 2 && speed == 100.0f)
             {
                 PhaseVol = 4;
-                // inclinaisonFlap is 0 from the last reset. Euler x lies in 0–360, so any
-                // touchdown pitch other than exactly 0 makes the sum positive and counts as a
-                // runway crash, cause 2.
-                inclinaisonFlap += transform.rotation.eulerAngles.x;
+                // inclinaisonFlap is 0 from the last reset. Euler x lies in 0–360 and is read as a
+                // signed pitch (above 180 is nose-up), so only a nose-down touchdown makes the sum
+                // positive and counts as a runway crash, cause 2.
+                inclinaisonFlap += transform.rotation.eulerAngles.x > 180.0f ? transform.rotation.eulerAngles.x - 360.0f : transform.rotation.eulerAngles.x;
                 if (inclinaisonFlap > 0.0f)
                 {
                     Crash = true;
@@ -1569,7 +1569,7 @@ public class Script_VelraTro : MonoBehaviour
             if (speed == 100.0f)
             {
                 PhaseVol = 7;
-                inclinaisonFlap += transform.rotation.eulerAngles.x;
+                inclinaisonFlap += transform.rotation.eulerAngles.x > 180.0f ? transform.rotation.eulerAngles.x - 360.0f : transform.rotation.eulerAngles.x;
                 if (inclinaisonFlap > 0.0f)
                 {
                     Crash = true;
@@ -3407,7 +3407,7 @@ public class Script_VelraTro : MonoBehaviour
     /// </summary>
     public static int StatutMission = 0;
     /// <summary>
-    /// Crash cause: 1 for ground or terrain, 2 for a pitched runway touchdown, 3 for a pitched
+    /// Crash cause: 1 for ground or terrain, 2 for a nose-down runway touchdown, 3 for a nose-down
     /// cable catch, 4 for a mid-air collision.
     /// </summary>
     public static int debriefCauseEchec = 0;
@@ -3568,7 +3568,7 @@ public class Script_VelraTro : MonoBehaviour
     public static int NbFois = 0;
 
     /// <summary>
-    /// Sum of the pitch at touchdown. A value above 0 means a crash landing. It is cleared by
+    /// Sum of the signed pitch at touchdown (nose-down positive). A value above 0 means a crash landing. It is cleared by
     /// Mission_Start and while stopped.
     /// </summary>
     public static float inclinaisonFlap = 0;

@@ -167,8 +167,36 @@ public class FlightTests
         Assert.Equal(1, Script_VelraTro.debriefCauseEchec);
 
         Fly(41);
-        Steps("touch:EnginePlus:30", "frames:100", "tilt:0,0,-0.6", "frames:30", Level, "touch:EngineMoins:30", "frames:500", "contact:piste");
+        Steps(Mission41NoseUp);
+        Steps("tilt:0,0,-0.95", "frames:20", "contact:piste");
         Assert.Equal(2, Script_VelraTro.debriefCauseEchec);
+    }
+
+    /// <summary>Mission 41's takeoff, then the nose brought back to 3.5 degrees up, at speed 100.</summary>
+    static readonly string[] Mission41NoseUp = { "touch:EnginePlus:30", "frames:100", "tilt:0,0,-0.6", "frames:30", "tilt:0,0,-0.95", "frames:50", Level, "touch:EngineMoins:30", "frames:500" };
+
+    [Fact]
+    public void NoseUpTouchdownsLandNoseDownCableCatchCrashes()
+    {
+        Fly(41);
+        Steps(Mission41NoseUp);
+        Assert.Equal(356.5f, Obj("VelraTro").transform.eulerAngles.x, 1);
+        Steps("contact:piste");
+        Assert.Equal(4, Script_VelraTro.PhaseVol);
+        Steps("frames:402");
+        Assert.Equal(5, Script_VelraTro.PhaseVol);
+        Assert.False(Script_VelraTro.Crash);
+        Assert.Equal("Mission unfinished", Text("DebriefResultatMission"));
+
+        Fly(33);
+        Steps("tilt:0,0,-0.7", "frames:5", Level, "touch:EngineMoins:30", "frames:400", "contact:PorteAvionCable", "frames:200");
+        Assert.Equal(9, Script_VelraTro.PhaseVol);
+        Assert.False(Script_VelraTro.Crash);
+
+        Fly(33);
+        Steps("tilt:0,0,-0.95", "frames:5", Level, "touch:EngineMoins:30", "frames:400", "contact:PorteAvionCable");
+        Assert.True(Script_VelraTro.Crash);
+        Assert.Equal(3, Script_VelraTro.debriefCauseEchec);
     }
 
     [Fact]

@@ -51,7 +51,7 @@ public static class Play
     public static string Text(string name) => GameObject.Find(name).GetComponent<TextMesh>().text;
 
     /// <summary>One frame of a pilot tilting the device toward the target: by default climbing to fly
-    /// level at the top; level keeps the pitch untouched (still exactly 0 for a landing); aim points
+    /// level at the top; level keeps the pitch untouched (level for a landing); aim points
     /// the reticle (3.5 degrees above the nose) at the target.</summary>
     public static void SteerToward(GameObject target, bool level = false, bool aim = false) => SteerToward(target.transform.position, level, aim);
 
