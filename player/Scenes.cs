@@ -184,6 +184,8 @@ namespace Player
                 Child(tower, "GroundTestTourControl" + i, Vector3.zero, typeof(GroundTestTourControl));
                 GameObject end = Child(b, "BoutDePiste" + i, new Vector3(600, 0, 0));
                 Child(end, "GroundTestBoutDePiste" + i, Vector3.zero, typeof(GroundTestBoutDePiste));
+                Child(b, "GoPiste" + i, Vector3.zero, typeof(GoPiste1Script));
+                Child(b, "BaseSocle" + i, Vector3.zero, typeof(BaseSocleScript));
             }
             GameObject carrier = Obj("GOEssex1", typeof(Essex1Script));
             carrier.transform.position = new Vector3(12500, 6.5f, 2500);

@@ -253,6 +253,21 @@ public class FlightTests
         Assert.Null(Obj("Go_Montagne_ARA4"));
     }
 
+    [Fact]
+    public void RunwayModelAndPlinthRiseWithAltitude()
+    {
+        Fly(33);
+        Steps("frames:1");
+        Assert.Equal((450 - 100) * 0.0075f, Obj("GoPiste1").transform.localPosition.y, 3);
+        Assert.Equal((450 - 100) * 0.005f, Obj("BaseSocle1").transform.localPosition.y, 3);
+
+        Fly(41);
+        Steps("frames:1");
+        Assert.True(Script_VelraTro.altitude < 100);
+        Assert.Equal(0f, Obj("GoPiste1").transform.localPosition.y);
+        Assert.Equal(0f, Obj("BaseSocle1").transform.localPosition.y);
+    }
+
     static bool IlsBars() => GL.lines.Exists(l => l.color.r == 1 && l.color.g == 0 && System.Math.Abs(l.vertex.x - 0.44f) < 1e-4f);
 
     [Fact]
