@@ -3568,8 +3568,8 @@ public class Script_VelraTro : MonoBehaviour
     public static int NbFois = 0;
 
     /// <summary>
-    /// Sum of the signed pitch at touchdown (nose-down positive). A value above 0 means a crash landing. It is cleared by
-    /// Mission_Start and while stopped.
+    /// Sum of the signed pitch at touchdown (nose-down positive). A value above 0 means a crash
+    /// landing. It is cleared by Mission_Start and while stopped.
     /// </summary>
     public static float inclinaisonFlap = 0;
     public static float rotX;
