@@ -81,7 +81,7 @@ public class AvionEnnemi_Vol : MonoBehaviour {
                 {
                     AvionEnnemi_Crea.AvionNoms[iavion] = string.Empty;
                     Instantiate(explosion, transform.position, transform.rotation);
-                    Destroy(other);
+                    Destroy(other.gameObject);
                     // on detruis l'avion
                     Script_VelraTro.avionEnnemisDetruits++;
                     Destroy(this.gameObject);

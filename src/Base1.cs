@@ -104,6 +104,7 @@ public class Base1 : MonoBehaviour
     {
 		Script_VelraTro.NbCiblesSol_Debut=0;
 		Script_VelraTro.NbCiblesSol_Fin=0;
+		NbSolEnnemis=0;
 		
 			
 			GameObject goWeapon_cerveau = (GameObject) Instantiate (weapon_cerveau);

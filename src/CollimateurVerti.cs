@@ -44,7 +44,7 @@ public class CollimateurVerti : MonoBehaviour
         if (Script_VelraTro.speed < 200 && Script_VelraTro.PhaseVol == 2)
         {
 
-            if (ValueRotX > 10)
+            if (ValueRotX >= 10)
             {
                 Text1.color = Color.green;
             }

@@ -774,7 +774,7 @@ public class GroundTestAmeriqueNord : MonoBehaviour
 					
 					NoTest=103;
 					ColliderPositionX = 15834;
-					ColliderPositionZ = 52377;
+					ColliderPositionZ = 5237;
 					ColliderScaleX = 500;
 					ColliderScaleZ = 3516;
 					VerifieCrashGround (AltitudeCrash, ColliderScaleX, ColliderScaleZ, ColliderPositionX, ColliderPositionZ);

@@ -461,6 +461,8 @@ public class GroundTestIle7 : MonoBehaviour
     }
     void VerifieMissile2(float AltitudeCrash, float ColliderScaleX, float ColliderScaleZ, float ColliderPositionX, float ColliderPositionZ, int iSol)
     {
+        // A - Test altitude missile
+        if (Base1.SolMissileY[iSol] > AltitudeCrash) return;
         // B - Centre Points
         if (Base1.SolMissileX[iSol] < ParentCentreX + (ColliderPositionX) + ColliderScaleX / 2)
         {

@@ -772,8 +772,8 @@ public class InroductionScript : MonoBehaviour {
 		tabTraductionMenu[3, 36] = "radar";
 		tabTraductionMenu[4, 36] = "radar";
 		tabTraductionMenu[5, 36] = "radar";
-		tabTraductionMenu[6, 36] = "lamna";
-		tabTraductionMenu[7, 36] = "vertrekken";
+		tabTraductionMenu[6, 36] = "radar";
+		tabTraductionMenu[7, 36] = "radar";
 		tabTraductionMenu[8, 36] = "";
 		tabTraductionMenu[9, 36] = "";
 		tabTraductionMenu[10, 36] = "";
@@ -1078,7 +1078,7 @@ public class InroductionScript : MonoBehaviour {
 		
 		tabTraductionMenu[0, 53] = "Orageux";
 		tabTraductionMenu[1, 53] = "Stormy";
-		tabTraductionMenu[2, 53] = "bewolkt";
+		tabTraductionMenu[2, 53] = "sturmisch";
 		tabTraductionMenu[3, 53] = "tempestoso";
 		tabTraductionMenu[4, 53] = "tempestuoso";
 		tabTraductionMenu[5, 53] = "tempestuoso";
@@ -1116,7 +1116,7 @@ public class InroductionScript : MonoBehaviour {
 		tabTraductionMenu[3, 55] = "taratura";
 		tabTraductionMenu[4, 55] = "calibracion";
 		tabTraductionMenu[5, 55] = "calibragem";
-		tabTraductionMenu[6, 55] = "acceptera";
+		tabTraductionMenu[6, 55] = "kalibrering";
 		tabTraductionMenu[7, 55] = "kalibrering";
 		tabTraductionMenu[8, 55] = "";
 		tabTraductionMenu[9, 55] = "";

@@ -343,7 +343,7 @@ public class RafaleScript : MonoBehaviour {
 					
 					if(NouveauCap >= 0 && NouveauCap <= 180) {
 						if(MonAngleY > NouveauCap 
-						|| (MonAngleY >= -180+NouveauCap && MonAngleY <= -180))   {
+						|| (MonAngleY <= -180+NouveauCap && MonAngleY >= -180))   {
 								MonAngleY = MonAngleY - AvionEnnemi_Crea.deltaVirage[iavion]  ;
 							AvionEnnemi_Crea.AvionForVira[iavion] = AvionEnnemi_Crea.AvionForVira[iavion] + 5;
 								}
@@ -376,8 +376,8 @@ public class RafaleScript : MonoBehaviour {
 				else if (AvionEnnemi_Crea.AvionForVira[iavion] < 0) 
 				AvionEnnemi_Crea.AvionForVira[iavion] = AvionEnnemi_Crea.AvionForVira[iavion] + 5 ;
 				
-				if(AvionEnnemi_Crea.AvionForVira[iavion] > -0.1f && AvionEnnemi_Crea.AvionForVira[iavion] < 0.1f)
-				AvionEnnemi_Crea.AvionForVira[iavion] = AvionEnnemi_Crea.AvionForVira[iavion] ;
+				if(AvionEnnemi_Crea.AvionForVira[iavion] > -5 && AvionEnnemi_Crea.AvionForVira[iavion] < 5)
+				AvionEnnemi_Crea.AvionForVira[iavion] = 0 ;
 			}
 			
 			if(AvionEnnemi_Crea.AvionForVira[iavion] < -90) AvionEnnemi_Crea.AvionForVira[iavion] = -90;
@@ -414,6 +414,7 @@ public class RafaleScript : MonoBehaviour {
 			DistanceA = (transform.position.x - PosDest.x) * (transform.position.x - PosDest.x) + (transform.position.z - PosDest.z) * (transform.position.z - PosDest.z);
 			if(DistanceA > 0.1f ) {
 					BaseDist = Mathf.Sqrt(DistanceA);
+					DistanceA = BaseDist;
 
 				NouveauCap = Mathf.Abs(Mathf.Asin(Mathf.Abs(transform.position.z - PosDest.z) / BaseDist));
 

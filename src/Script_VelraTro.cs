@@ -1015,7 +1015,7 @@ public class Script_VelraTro : MonoBehaviour
             // goes below 0, which crashes the plane.
             if (fuel == 0.0f && speed < 100.0f)
             {
-                GOvirtuel.transform.position = new Vector3(0.0f, GOvirtuel.transform.position.y - 2.0f, 0.0f);
+                GOvirtuel.transform.position = new Vector3(GOvirtuel.transform.position.x, GOvirtuel.transform.position.y - 2.0f, GOvirtuel.transform.position.z);
             }
 
             // Takeoff: a runway start switches to flight once the height trend is rising and speed

@@ -67,6 +67,19 @@ public class AircraftTests
     }
 
     [Fact]
+    public void AnAircraftTurnsTheShortWayAcrossSouth()
+    {
+        Fly(51);
+        Steps("frames:1");
+        GameObject chaser = Obj("Avion0");
+        // Heading -100 (260), its first waypoint at heading 170: the short way is a left turn
+        chaser.transform.position = Obj("versARA1").transform.position + new Vector3(-173.6f, 0, 984.8f);
+        chaser.transform.rotation = Quaternion.Euler(0, 260, 0);
+        Steps("frames:1");
+        Assert.InRange(chaser.transform.eulerAngles.y, 250f, 259.9f);
+    }
+
+    [Fact]
     public void Route1ReachesItsLastLegToTheCarrier()
     {
         Fly(35);
