@@ -15,7 +15,7 @@ public class AltimetreScript : MonoBehaviour {
 	// Update is called once per frame
 	void Update () {
 		// Faire tourner les aiguilles de l'altimètre
-		PetiteAiguille.transform.localRotation = Quaternion.Euler(0, 0, -90 - ((float)(360 * Script_VelraTro.altitude / 1000)));
-		GrandeAiguille.transform.localRotation = Quaternion.Euler(0, 0, -90 - ((float)(360 * Script_VelraTro.altitude / 100)));		
+		PetiteAiguille.transform.localRotation = Quaternion.Euler(0, 0, -90 - (360 * Script_VelraTro.altitude / 1000));
+		GrandeAiguille.transform.localRotation = Quaternion.Euler(0, 0, -90 - (360 * Script_VelraTro.altitude / 100));		
 	}
 }

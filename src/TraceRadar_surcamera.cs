@@ -211,10 +211,10 @@ public class TraceRadar_surcamera : MonoBehaviour
             // division by Base1Dist below away from zero.
             if (tmp > 0.1f)
             {
-                Base1Dist = Mathf.Sqrt((float)tmp);
+                Base1Dist = Mathf.Sqrt(tmp);
                 // Asin of |dz|/distance gives the angle to the X axis in the range 0 to pi/2; the
                 // quadrant step below restores the signs.
-                Base1Angle = Mathf.Abs(Mathf.Asin(Mathf.Abs(Script_VelraTro.SkyZ - (float)Base1.Base1Z) / Base1Dist));
+                Base1Angle = Mathf.Abs(Mathf.Asin(Mathf.Abs(Script_VelraTro.SkyZ - Base1.Base1Z) / Base1Dist));
                 // Quadrant 1 is the default, for player X below base X and player Z below base Z.
                 // Example: player at (0,0), base at (100,100) gives quadrant 1 and pi/4, so the
                 // blip points up and to the right, toward the base.
@@ -263,8 +263,8 @@ public class TraceRadar_surcamera : MonoBehaviour
             tmp = (Script_VelraTro.SkyX - Base1.VorX) * (Script_VelraTro.SkyX - Base1.VorX) + (Script_VelraTro.SkyZ - Base1.VorZ) * (Script_VelraTro.SkyZ - Base1.VorZ);
             if (tmp > 0.1f)
             {
-                Base1Dist = Mathf.Sqrt((float)tmp);
-                Base1Angle = Mathf.Abs(Mathf.Asin(Mathf.Abs(Script_VelraTro.SkyZ - (float)Base1.VorZ) / Base1Dist));
+                Base1Dist = Mathf.Sqrt(tmp);
+                Base1Angle = Mathf.Abs(Mathf.Asin(Mathf.Abs(Script_VelraTro.SkyZ - Base1.VorZ) / Base1Dist));
                 // The four tests below cover every sign combination, so the initial 0 is always
                 // replaced.
                 quadran = 0;
@@ -369,8 +369,8 @@ public class TraceRadar_surcamera : MonoBehaviour
 
                         if (tmp > 0.1f)
                         {
-                            Base1Dist = Mathf.Sqrt((float)tmp);
-                            Base1Angle = Mathf.Abs(Mathf.Asin(Mathf.Abs(Script_VelraTro.SkyZ - (float)AvionEnnemi_Crea.AvionEnnemiZ[iavion]) / Base1Dist));
+                            Base1Dist = Mathf.Sqrt(tmp);
+                            Base1Angle = Mathf.Abs(Mathf.Asin(Mathf.Abs(Script_VelraTro.SkyZ - AvionEnnemi_Crea.AvionEnnemiZ[iavion]) / Base1Dist));
                             while (Base1Angle > Mathf.PI / 2)
                                 Base1Angle -= Mathf.PI / 2;
                             quadran = 1;
@@ -494,8 +494,8 @@ public class TraceRadar_surcamera : MonoBehaviour
 
                             if (tmp > 0.1f)
                             {
-                                Base1Dist = Mathf.Sqrt((float)tmp);
-                                Base1Angle = Mathf.Abs(Mathf.Asin(Mathf.Abs(Script_VelraTro.SkyZ - (float)Base1.SolEnnemiZ[isol]) / Base1Dist));
+                                Base1Dist = Mathf.Sqrt(tmp);
+                                Base1Angle = Mathf.Abs(Mathf.Asin(Mathf.Abs(Script_VelraTro.SkyZ - Base1.SolEnnemiZ[isol]) / Base1Dist));
 
                                 while (Base1Angle > Mathf.PI / 2)
                                     Base1Angle -= Mathf.PI / 2;
@@ -592,8 +592,8 @@ public class TraceRadar_surcamera : MonoBehaviour
                     tmp = (Script_VelraTro.SkyX - CobraTmp.transform.position.x) * (Script_VelraTro.SkyX - CobraTmp.transform.position.x) + (Script_VelraTro.SkyZ - CobraTmp.transform.position.z) * (Script_VelraTro.SkyZ - CobraTmp.transform.position.z);
                     if (tmp > 0.1f)
                     {
-                        Base1Dist = Mathf.Sqrt((float)tmp);
-                        Base1Angle = Mathf.Abs(Mathf.Asin(Mathf.Abs(Script_VelraTro.SkyZ - (float)CobraTmp.transform.position.z) / Base1Dist));
+                        Base1Dist = Mathf.Sqrt(tmp);
+                        Base1Angle = Mathf.Abs(Mathf.Asin(Mathf.Abs(Script_VelraTro.SkyZ - CobraTmp.transform.position.z) / Base1Dist));
                         quadran = 1;
                         if (Script_VelraTro.SkyX >= CobraTmp.transform.position.x)
                         {
@@ -707,7 +707,7 @@ public class TraceRadar_surcamera : MonoBehaviour
             // A near-zero offset has no usable direction, and the guard avoids dividing by zero.
             if (tmp > 0.000001f)
             {
-                tmp = Mathf.Sqrt((float)tmp);
+                tmp = Mathf.Sqrt(tmp);
                 float angle = Mathf.Abs(Mathf.Asin(tmp_y / tmp));
                 while (angle > Mathf.PI / 2)
                     angle -= Mathf.PI / 2;
@@ -766,7 +766,7 @@ public class TraceRadar_surcamera : MonoBehaviour
             tmp = tmp_x * tmp_x + tmp_y * tmp_y;
             if (tmp > 0.000001f)
             {
-                tmp = Mathf.Sqrt((float)tmp);
+                tmp = Mathf.Sqrt(tmp);
                 float angle = Mathf.Abs(Mathf.Asin(tmp_y / tmp));
                 while (angle > Mathf.PI / 2)
                     angle -= Mathf.PI / 2;
